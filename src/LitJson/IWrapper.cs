@@ -1,0 +1,5 @@
+namespace LitJson
+{
+// Delegates
+public delegate IJsonWrapper WrapperFactory ();
+}
