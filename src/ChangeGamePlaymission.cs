@@ -4,7 +4,7 @@ public class ChangeGamePlaymission : MonoBehaviour
 {
 
     public UITextField titleMissionText ;
-    private string s = "ABCDEFGH";
+    private string lines = "ABCDEFGH";
 
 	void Start ()
     {
@@ -14,55 +14,55 @@ public class ChangeGamePlaymission : MonoBehaviour
     }
     void Update()
     {
-        // s is reassigned after each rename, so later checks see the renamed text. Each key
+        // lines is reassigned after each rename, so later checks see the renamed text. Each key
         // replaces only its first match per frame, so "Tank, Tank" takes two frames to become
         // "Hunk, Hunk".
-        s = titleMissionText.text;
-        if (s.Contains("Firetruck") == true)
+        lines = titleMissionText.text;
+        if (lines.Contains("Firetruck") == true)
         {
             // The count passed to Remove must equal the key length, which is 9 here.
-            s = s.Remove(s.IndexOf("Firetruck"), 9).Insert(s.IndexOf("Firetruck"), "Bustercat");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Firetruck"), 9).Insert(lines.IndexOf("Firetruck"), "Bustercat");
+            titleMissionText.text = lines;
             
         }
 
-        if (s.Contains("Bigfoot") == true)
+        if (lines.Contains("Bigfoot") == true)
         {
-            s = s.Remove(s.IndexOf("Bigfoot"), 7).Insert(s.IndexOf("Bigfoot"), "Sprinto");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Bigfoot"), 7).Insert(lines.IndexOf("Bigfoot"), "Sprinto");
+            titleMissionText.text = lines;
 
         }
 
-        if (s.Contains("Tank") == true)
+        if (lines.Contains("Tank") == true)
         {
-            s = s.Remove(s.IndexOf("Tank"), 4).Insert(s.IndexOf("Tank"), "Hunk");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Tank"), 4).Insert(lines.IndexOf("Tank"), "Hunk");
+            titleMissionText.text = lines;
 
         }
 
-        if (s.Contains("UFO") == true)
+        if (lines.Contains("UFO") == true)
         {
-            s = s.Remove(s.IndexOf("UFO"), 3).Insert(s.IndexOf("UFO"), "GTA");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("UFO"), 3).Insert(lines.IndexOf("UFO"), "GTA");
+            titleMissionText.text = lines;
 
         }
 
-        if (s.Contains("Plane") == true)
+        if (lines.Contains("Plane") == true)
         {
-            s = s.Remove(s.IndexOf("Plane"), 5).Insert(s.IndexOf("Plane"), "Forza");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Plane"), 5).Insert(lines.IndexOf("Plane"), "Forza");
+            titleMissionText.text = lines;
 
         }
-        if (s.Contains("bolt") == true)
+        if (lines.Contains("bolt") == true)
         {
-            s = s.Remove(s.IndexOf("bolt"), 4).Insert(s.IndexOf("bolt"), "NoS2");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("bolt"), 4).Insert(lines.IndexOf("bolt"), "NoS2");
+            titleMissionText.text = lines;
 
         }
-        if (s.Contains("ON AIR") == true)
+        if (lines.Contains("ON AIR") == true)
         {
-            s = s.Remove(s.IndexOf("ON AIR"), 6).Insert(s.IndexOf("ON AIR"), "on SPOT LIGHT");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("ON AIR"), 6).Insert(lines.IndexOf("ON AIR"), "on SPOT LIGHT");
+            titleMissionText.text = lines;
 
         }
 

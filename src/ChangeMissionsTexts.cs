@@ -4,7 +4,7 @@ public class ChangeMissionsTexts : MonoBehaviour
 {
 
     public UITextField titleMissionText ;
-    private string s = "ABCDEFGH";
+    private string lines = "ABCDEFGH";
     private string sFor = "ABCDEFGH";
     
 
@@ -16,57 +16,57 @@ public class ChangeMissionsTexts : MonoBehaviour
     }
     void Update()
     {
-        s = titleMissionText.text;
+        lines = titleMissionText.text;
         // The rules are the same as in ChangeGamePlaymission. Checks see text already renamed this
         // frame, and repeated names clear one per frame.
-        if (s.Contains("Firetruck") == true)
+        if (lines.Contains("Firetruck") == true)
         {
             // The Remove count must equal the key length, 9 here. A shorter count would leave
             // letters of the old name behind.
-            s = s.Remove(s.IndexOf("Firetruck"), 9).Insert(s.IndexOf("Firetruck"), "Bustercat");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Firetruck"), 9).Insert(lines.IndexOf("Firetruck"), "Bustercat");
+            titleMissionText.text = lines;
             
         }
 
-        if (s.Contains("Bigfoot") == true)
+        if (lines.Contains("Bigfoot") == true)
         {
-            s = s.Remove(s.IndexOf("Bigfoot"), 7).Insert(s.IndexOf("Bigfoot"), "Sprinto");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Bigfoot"), 7).Insert(lines.IndexOf("Bigfoot"), "Sprinto");
+            titleMissionText.text = lines;
            
 
         }
 
-        if (s.Contains("Tank") == true)
+        if (lines.Contains("Tank") == true)
         {
             // Matches inside longer words too, so "Tanks" becomes "Hunks".
-            s = s.Remove(s.IndexOf("Tank"), 4).Insert(s.IndexOf("Tank"), "Hunk");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Tank"), 4).Insert(lines.IndexOf("Tank"), "Hunk");
+            titleMissionText.text = lines;
 
         }
 
-        if (s.Contains("UFO") == true)
+        if (lines.Contains("UFO") == true)
         {
-            s = s.Remove(s.IndexOf("UFO"), 3).Insert(s.IndexOf("UFO"), "GTA");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("UFO"), 3).Insert(lines.IndexOf("UFO"), "GTA");
+            titleMissionText.text = lines;
 
         }
 
-        if (s.Contains("Plane") == true)
+        if (lines.Contains("Plane") == true)
         {
-            s = s.Remove(s.IndexOf("Plane"), 5).Insert(s.IndexOf("Plane"), "Forza");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("Plane"), 5).Insert(lines.IndexOf("Plane"), "Forza");
+            titleMissionText.text = lines;
 
         }
-        if (s.Contains("bolt") == true)
+        if (lines.Contains("bolt") == true)
         {
-            s = s.Remove(s.IndexOf("bolt"), 4).Insert(s.IndexOf("bolt"), "NoS2");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("bolt"), 4).Insert(lines.IndexOf("bolt"), "NoS2");
+            titleMissionText.text = lines;
 
         }
-        if (s.Contains("ON AIR") == true)
+        if (lines.Contains("ON AIR") == true)
         {
-            s = s.Remove(s.IndexOf("ON AIR"), 6).Insert(s.IndexOf("ON AIR"), "on SPOT LIGHT");
-            titleMissionText.text = s;
+            lines = lines.Remove(lines.IndexOf("ON AIR"), 6).Insert(lines.IndexOf("ON AIR"), "on SPOT LIGHT");
+            titleMissionText.text = lines;
 
         }
 
